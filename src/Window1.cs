@@ -19,9 +19,9 @@ namespace WpfApplication53
         [DebuggerNonUserCode()]
         public static void Main()
         {
-            App App = new App();
-            App.InitializeComponent();
-            App.Run();
+            App app = new App();
+            app.InitializeComponent();
+            app.Run();
         }
     }
 
@@ -31,9 +31,9 @@ namespace WpfApplication53
         {
             this.InitializeComponent();
             // radGridView1
-            GridViewTableDefinition tableDefinition2 = new GridViewTableDefinition();
-            tableDefinition2.Relation = new PropertyRelation("Orders");
-            radGridView1.TableDefinition.ChildTableDefinitions.Add(tableDefinition2);
+            GridViewTableDefinition tableDefinition = new GridViewTableDefinition();
+            tableDefinition.Relation = new PropertyRelation("Orders");
+            radGridView1.TableDefinition.ChildTableDefinitions.Add(tableDefinition);
             radGridView1.ItemsSource = Window1.BuildCustomers();
         }
 
