@@ -13,7 +13,7 @@ namespace WpfApplication53
         [DebuggerNonUserCode()]
         public void InitializeComponent()
         {
-            StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+            StartupUri = new Uri("Window1.xaml", UriKind.Relative);
         }
         [System.STAThread()]
         [DebuggerNonUserCode()]
@@ -34,20 +34,20 @@ namespace WpfApplication53
             GridViewTableDefinition tableDefinition = new GridViewTableDefinition();
             tableDefinition.Relation = new PropertyRelation("Orders");
             radGridView1.TableDefinition.ChildTableDefinitions.Add(tableDefinition);
-            radGridView1.ItemsSource = Window1.BuildCustomers();
+            radGridView1.ItemsSource = BuildCustomers();
         }
 
         private static ObservableCollection<SilverlightApplication19.Customer> BuildCustomers()
         {
             ObservableCollection<SilverlightApplication19.Customer> results = new ObservableCollection<SilverlightApplication19.Customer>();
             ObservableCollection<SilverlightApplication19.Order> orders = new ObservableCollection<SilverlightApplication19.Order>();
-            for (int i = 0; i < 5; i = i + 1)
+            for (int i = 0; i < 5; i++)
             {
-                orders.Add(new SilverlightApplication19.Order() { Number = i, Details = ("Order" + i) });
+                orders.Add(new SilverlightApplication19.Order() { Number = i, Details = "Order" + i });
             }
-            for (int i = 0; i < 5; i = i + 1)
+            for (int i = 0; i < 5; i++)
             {
-                results.Add(new SilverlightApplication19.Customer() { Email = ("Mail" + i), Name = ("Name" + i), Number = i, Orders = orders });
+                results.Add(new SilverlightApplication19.Customer() { Email = "Mail" + i, Name = "Name" + i, Number = i, Orders = orders });
             }
             return results;
         }
